@@ -1,4 +1,5 @@
 public partial class FPSStorage : UnityEngine.MonoBehaviour {
+	float fps;
 	/// <summary>
 	/// Field starts at 15 until FPSChanged supplies a measured value.
 	/// </summary>
