@@ -38,7 +38,7 @@ namespace UnityEngine
 
 	public class GUITexture
 	{
-		public bool enabled = true;
+		public bool enabled;
 
 		public Color color;
 
@@ -71,7 +71,7 @@ namespace UnityEngine
 	public static class Input
 	{
 		// The touches of the current step, set by whoever plays the engine's part.
-		public static Touch[] touches = new Touch[0];
+		public static Touch[] touches;
 	}
 
 	public static class Debug
