@@ -59,14 +59,14 @@ public class chooseControls : MonoBehaviour
 				// Color is a struct, so it is copied, changed, then assigned back.
 				Color color = GUI_menu.color;
 				color.g = num;
-				Color color2 = GUI_menu.color = color;
+				GUI_menu.color = color;
 			}
 			else
 			{
 				float num2 = 0.5f;
 				Color color = GUI_menu.color;
 				color.g = num2;
-				Color color3 = GUI_menu.color = color;
+				GUI_menu.color = color;
 			}
 			if (touch.phase == TouchPhase.Stationary && GUI_arrows.HitTest(touch.position))
 			{
@@ -80,14 +80,14 @@ public class chooseControls : MonoBehaviour
 				int num3 = 1;
 				Color color4 = GUI_arrows.color;
 				color4.g = num3;
-				Color color5 = GUI_arrows.color = color4;
+				GUI_arrows.color = color4;
 			}
 			else
 			{
 				float num4 = 0.5f;
 				Color color4 = GUI_arrows.color;
 				color4.g = num4;
-				Color color6 = GUI_arrows.color = color4;
+				GUI_arrows.color = color4;
 			}
 			if (touch.phase == TouchPhase.Stationary && GUI_tilt.HitTest(touch.position))
 			{
@@ -100,14 +100,14 @@ public class chooseControls : MonoBehaviour
 				int num5 = 1;
 				Color color7 = GUI_tilt.color;
 				color7.g = num5;
-				Color color8 = GUI_tilt.color = color7;
+				GUI_tilt.color = color7;
 			}
 			else
 			{
 				float num6 = 0.5f;
 				Color color7 = GUI_tilt.color;
 				color7.g = num6;
-				Color color9 = GUI_tilt.color = color7;
+				GUI_tilt.color = color7;
 			}
 		}
 	}
