@@ -28,7 +28,7 @@ public class chooseControls : MonoBehaviour
 	public virtual void Start()
 	{
 		// The first start defaults to lean buttons.
-		if (object.ReferenceEquals(controls, null))
+		if (controls == null)
 		{
 			controls = "arrows";
 		}
